@@ -1,0 +1,43 @@
+namespace UCCREPORTLib
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Runtime-callable wrapper for the coclass with this GUID; ComImport means instances are
+    /// created by COM, and ClassInterfaceType.None exposes only the implemented interfaces.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("0034518C-04F7-11E1-962F-00FF8A2F9C5B")]
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class ShapeRangeClass : IXDShapeRange, ShapeRange
+    {
+        /// <summary>
+        /// DispId must match the type library, and Shapes.Item uses the same id; PreserveSig
+        /// returns the native result unconverted, so failure HRESULTs are not raised as exceptions.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x7cc)][return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern shape Item(int index);
+    }
+
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("606F9C7E-04F6-11E1-962F-00FF8A2F9C5B")]
+    [ComImport]
+    public class ShapesClass : IXDShapes, Shapes
+    {
+        [DispId(0x7cc), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern shape Item(int index);
+        /// <summary>
+        /// Left, Top, Right, Bottom are edge coordinates, not width and height.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.Interface)][MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x7cd)]
+        public virtual extern shape Add(int ShapeType, int Left, int Top, int Right, int Bottom);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x7cf)]
+        public virtual extern void Delete();
+        [DispId(0x7d8), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void SelectAll();
+    }
+}
