@@ -40,4 +40,48 @@ namespace UCCREPORTLib
         [DispId(0x7d8), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void SelectAll();
     }
+
+    [Guid("9AA7AB70-5E93-4AFA-BB33-9A824C00070D")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport]
+    public interface IXDShapes
+    {
+        [PreserveSig, DispId(0x7cc)]
+        shape Item(int index);
+        [PreserveSig, DispId(0x7cd)]
+        shape Add(int ShapeType, int Left, int Top, int Right, int Bottom);
+        [PreserveSig, DispId(0x7cf)]
+        void Delete();
+        [PreserveSig, DispId(0x7d8)]
+        void SelectAll();
+    }
+
+    [Guid("9AA7AB70-5E93-4AFA-BB33-9A824C00070D")]
+    [CoClass(typeof(ShapesClass))]
+    [ComImport]
+    public interface Shapes : IXDShapes
+    {
+    }
+
+    [Guid("CB0D0A76-3D7F-4E69-9D03-538862FAB74D")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport]
+    public interface IXDShapeRange
+    {
+        [PreserveSig, DispId(0x7cc)]
+        shape Item(int index);
+    }
+
+    [Guid("CB0D0A76-3D7F-4E69-9D03-538862FAB74D")]
+    [CoClass(typeof(ShapeRangeClass))]
+    [ComImport]
+    public interface ShapeRange : IXDShapeRange
+    {
+    }
+
+    [Guid("32592AF1-2CF3-4436-B547-B5E15585615C")]
+    [ComImport]
+    public interface shape
+    {
+    }
 }
